@@ -4,26 +4,6 @@ using System.Runtime.Serialization;
 using System.Windows.Controls;
 using System.Drawing;
 
-namespace e
-{
-    [DataContractAttribute]
-    class ExtractorSettings
-    {
-        [DataMemberAttribute]
-        public bool debugcoreconsole;
-        [DataMemberAttribute]
-        public bool rundwf2f2d;
-        /// <summary>
-        /// Both switches start off, so a missing member during deserialization leaves them false.
-        /// </summary>
-        public ExtractorSettings()
-        {
-            this.debugcoreconsole = false;  //setting
-            this.rundwf2f2d = false;  //setting
-        }
-    }
-}
-
 namespace Autodesk.AutoCAD.Runtime //Host
 {
     public class ManagedHost

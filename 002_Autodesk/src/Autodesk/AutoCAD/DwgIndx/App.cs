@@ -2,7 +2,7 @@ using Autodesk.AutoCAD.Runtime;
 
 namespace Autodesk.AutoCAD.DwgIndx
 {
-    public partial class App : IExtensionApplication
+    public partial class App : ExtensionApplication_App, IExtensionApplication
     {
         /// <summary>
         /// Static, so the state is shared by every App instance in the process.
