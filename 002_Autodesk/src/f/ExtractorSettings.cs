@@ -4,6 +4,10 @@ namespace f
     [DataContract]
     class ExtractorSettings
     {
+        /// <summary>
+        /// Serialized under the field name, so renaming it breaks loading previously saved
+        /// settings.
+        /// </summary>
         [DataMember]
         public bool debugcoreconsole;
         [DataMember]
