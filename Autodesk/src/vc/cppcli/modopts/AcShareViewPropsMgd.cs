@@ -60,7 +60,7 @@ namespace Autodesk.AutoCAD.DwgIndx
             // free the native object mid-call; callers must still hold the wrapper while using the
             // pointer.
             GC.KeepAlive(this);
-            return (AcDbIndexPropertyProperties*)pTmpUnmanagedObj;
+            return pTmpUnmanagedObj;
         }
         protected internal IndexPropertyProperties(System.IntPtr unmanagedObjPtr, bool autoDelete) : base(unmanagedObjPtr, autoDelete)
         {
@@ -75,7 +75,7 @@ namespace Autodesk.AutoCAD.DwgIndx
             System.IntPtr nativeObj = this.UnmanagedObject;
             AcDbIndexObjectProperty* pTmpUnmanagedObj = (AcDbIndexObjectProperty*)nativeObj.ToPointer();
             GC.KeepAlive(this);
-            return (AcDbIndexObjectProperty*)pTmpUnmanagedObj;
+            return pTmpUnmanagedObj;
         }
         protected internal IndexObjectProperty(System.IntPtr unmanagedObjPtr, bool autoDelete) : base(unmanagedObjPtr, autoDelete)
         {
@@ -133,7 +133,7 @@ namespace Autodesk.AutoCAD.DwgIndx
             System.IntPtr nativeObj = this.UnmanagedObject;
             AcDbIndexExtractPE* pTmpUnmanagedObj = (AcDbIndexExtractPE*)nativeObj.ToPointer();
             GC.KeepAlive(this);
-            return (AcDbIndexExtractPE*)pTmpUnmanagedObj;
+            return pTmpUnmanagedObj;
         }
         protected internal IndexExtractPE(System.IntPtr unmanagedObjPtr, bool autoDelete) : base(unmanagedObjPtr, autoDelete)
         {
@@ -159,7 +159,7 @@ namespace Autodesk.AutoCAD.DwgIndx
             }
             // The wrapper is created with autoDelete false because the extension object belongs to
             // the native class registry and must not be freed when this wrapper is disposed.
-            return new Autodesk.AutoCAD.DwgIndx.IndexExtractPE((System.IntPtr)((void*)pCObj), false);
+            return new Autodesk.AutoCAD.DwgIndx.IndexExtractPE((System.IntPtr)pCObj, false);
         }
 
     }
@@ -171,7 +171,7 @@ namespace Autodesk.AutoCAD.DwgIndx
             System.IntPtr nativeObj = this.UnmanagedObject;
             AcDbIndexColumn* pTmpUnmanagedObj = (AcDbIndexColumn*)nativeObj.ToPointer();
             GC.KeepAlive(this);
-            return (AcDbIndexColumn*)pTmpUnmanagedObj;
+            return pTmpUnmanagedObj;
         }
         protected internal IndexColumn(System.IntPtr unmanagedObjPtr, bool autoDelete) : base(unmanagedObjPtr, autoDelete)
         {
@@ -186,7 +186,7 @@ namespace Autodesk.AutoCAD.DwgIndx
             System.IntPtr nativeObj = this.UnmanagedObject;
             AcDbIndexTable* pTmpUnmanagedObj = (AcDbIndexTable*)nativeObj.ToPointer();
             GC.KeepAlive(this);
-            return (AcDbIndexTable*)pTmpUnmanagedObj;
+            return pTmpUnmanagedObj;
         }
         protected internal IndexTable(System.IntPtr unmanagedObjPtr, bool autoDelete) : base(unmanagedObjPtr, autoDelete)
         {
