@@ -1,10 +1,4 @@
-using Autodesk.AutoCAD.ApplicationServices;
-using E = Autodesk.AutoCAD.EditorInput;
-using G = Autodesk.AutoCAD.Geometry;
 using System.Runtime.Serialization;
-using S = System;
-
-
 
 namespace d {
 	[ DataContract ]
