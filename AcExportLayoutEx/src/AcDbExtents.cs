@@ -11,6 +11,6 @@ namespace AcExportLayoutEx;
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 48, CharSet = CharSet.Ansi)]
 internal struct AcDbExtents
-                                          {
+{
   private long alignment;
 }
