@@ -7,11 +7,11 @@ namespace Autodesk.AutoCAD.DwgIndx
     public interface IAcadVerticalExtractor
     {
         void Initialize(string initializationData);
-        global::Autodesk.AutoCAD.DwgIndx.FileData GetFileData(string filePath, Autodesk.AutoCAD.DatabaseServices.Database database);
+        FileData GetFileData(string filePath, Autodesk.AutoCAD.DatabaseServices.Database database);
         /// <summary>
         /// typesToInclude lists the object types whose data the extractor returns for this drawing.
         /// </summary>
-        global::Autodesk.AutoCAD.DwgIndx.DeepIndexObjectData[] GetDeepIndexObjectData(Autodesk.AutoCAD.DatabaseServices.Database database, string filePath, global::Autodesk.AutoCAD.DwgIndx.DeepIndexObjectType[] typesToInclude);
+        DeepIndexObjectData[] GetDeepIndexObjectData(Autodesk.AutoCAD.DatabaseServices.Database database, string filePath, DeepIndexObjectType[] typesToInclude);
         string[] GetFullContents(string filePath);
     }
     /// <summary>
@@ -23,13 +23,13 @@ namespace Autodesk.AutoCAD.DwgIndx
         void ExtractorEnd();
         void IndexExtractor();
         void PrepareForPropertyExtraction();
-        global::Autodesk.AutoCAD.DwgIndx.WorkerParams WorkerParams();
+        WorkerParams WorkerParams();
     }
     /// <summary>
     /// The wrapper attribute ties this enum to a native enum, so each value has to equal its native
     /// counterpart; renumbering or reordering breaks the mapping.
     /// </summary>
-    [global::Autodesk.AutoCAD.Runtime.WrapperAttribute("autodesk::cloudplatform::core::ErrorCodes")]
+    [Autodesk.AutoCAD.Runtime.WrapperAttribute("autodesk::cloudplatform::core::ErrorCodes")]
     public enum IndexErrorCodes
     {
         /// <summary>
@@ -55,7 +55,7 @@ namespace Autodesk.AutoCAD.DwgIndx
     /// <summary>
     /// Values follow the wrapped native PropType and must stay equal to it.
     /// </summary>
-    [global::Autodesk.AutoCAD.Runtime.WrapperAttribute("AcDbIndexObjectProperty::PropType")]
+    [Autodesk.AutoCAD.Runtime.WrapperAttribute("AcDbIndexObjectProperty::PropType")]
     public enum IndexObjectPropertyType
     {
         kString = 0,
@@ -70,7 +70,7 @@ namespace Autodesk.AutoCAD.DwgIndx
     /// <summary>
     /// Values follow the wrapped native PropertyType and must stay equal to it.
     /// </summary>
-    [global::Autodesk.AutoCAD.Runtime.WrapperAttribute("AcDbIndexPropertyProperties::PropertyType")]
+    [Autodesk.AutoCAD.Runtime.WrapperAttribute("AcDbIndexPropertyProperties::PropertyType")]
     public enum IndexPropPropertyType
     {
         Literal = 0,
@@ -79,7 +79,7 @@ namespace Autodesk.AutoCAD.DwgIndx
         Retrievable = 3,
         Sortable = 4,
     }
-    [global::Autodesk.AutoCAD.Runtime.WrapperAttribute("AcDbIndexExtractService::PropertyName")]
+    [Autodesk.AutoCAD.Runtime.WrapperAttribute("AcDbIndexExtractService::PropertyName")]
     public enum IndexPropertyName
     {
         DeepIndexSubClassPropName = 0,
@@ -143,7 +143,7 @@ namespace Autodesk.AutoCAD.DwgIndx
     /// These values are the property-set IDs from the wrapped native PropertySet, so they must not
     /// be renumbered.
     /// </summary>
-    [global::Autodesk.AutoCAD.Runtime.WrapperAttribute("AcDbIndexExtractService::PropertySet")]
+    [Autodesk.AutoCAD.Runtime.WrapperAttribute("AcDbIndexExtractService::PropertySet")]
     public enum IndexPropertySet
     {
         PropertyProviderPropertySetID = 0,
@@ -157,7 +157,7 @@ namespace Autodesk.AutoCAD.DwgIndx
     /// The numbering differs from IndexObjectPropertyType (kBool is 5 here and 1 there, kImage is 4
     /// here and 6 there), so convert between the two by name, never by casting the integer.
     /// </summary>
-    [global::Autodesk.AutoCAD.Runtime.WrapperAttribute("AcDbIndexExtractService::PropertyType")]
+    [Autodesk.AutoCAD.Runtime.WrapperAttribute("AcDbIndexExtractService::PropertyType")]
     public enum IndexPropertyType
     {
         kNvarChar = 0,

@@ -117,7 +117,7 @@ namespace Autodesk.AutoCAD.DwgIndx
                 {
                     this.setValue(IndexObjectPropertyType.kImage, value);
                 }
-                else if(type == typeof(Autodesk.AutoCAD.DwgIndx.IndexTable))
+                else if(type == typeof(IndexTable))
                 {
                     this.setValue(IndexObjectPropertyType.kTable, value);
                 }
@@ -159,7 +159,7 @@ namespace Autodesk.AutoCAD.DwgIndx
             }
             // The wrapper is created with autoDelete false because the extension object belongs to
             // the native class registry and must not be freed when this wrapper is disposed.
-            return new Autodesk.AutoCAD.DwgIndx.IndexExtractPE((System.IntPtr)pCObj, false);
+            return new IndexExtractPE((System.IntPtr)pCObj, false);
         }
 
     }
